@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class CrossPromoBanner : MonoBehaviour
 {
+	public GUISkin skin;
+	public Texture GooglePlay;
+
 	public CrossPromoBanner()
 	{
 	}

@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class ScreenEdgeAnchor : MonoBehaviour
 {
+	public int type;
+	public Camera cam;
+
 	public ScreenEdgeAnchor()
 	{
 	}

@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class menuGooglePlay : MonoBehaviour
 {
+	public GUISkin skin;
+	public Texture GooglePlay;
+
 	public menuGooglePlay()
 	{
 	}
