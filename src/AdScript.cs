@@ -4,12 +4,14 @@ using UnityEngine;
 [Serializable]
 public class AdScript : MonoBehaviour
 {
+	private bool shown;
+
 	public AdScript()
 	{
 	}
 
 	/// <summary>
-	/// Shows the interstitial whenever an object named GameOverGO exists in the scene.
+	/// Shows the interstitial once an object named GameOverGO exists in the scene.
 	/// </summary>
 	public virtual void Awake()
 	{
@@ -24,8 +26,9 @@ public class AdScript : MonoBehaviour
 
 	public virtual void LoadAds()
 	{
-		if (GameObject.Find("GameOverGO"))
+		if (!this.shown && GameObject.Find("GameOverGO"))
 		{
+			this.shown = true;
 			AdmobAd.Instance().ShowInterstitialAd();
 		}		
 	}

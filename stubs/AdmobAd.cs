@@ -1,10 +1,9 @@
-// A plain stand-in for the AdMob plug-in: it readies one interstitial and shows it once.
+// A plain stand-in for the AdMob plug-in: each request to show an interstitial prints a line.
 using System;
 
 public class AdmobAd
 {
 	private static AdmobAd instance = new AdmobAd();
-	private bool ready;
 
 	public static AdmobAd Instance()
 	{
@@ -13,15 +12,10 @@ public class AdmobAd
 
 	public void LoadInterstitialAd(bool load)
 	{
-		this.ready = true;
 	}
 
 	public void ShowInterstitialAd()
 	{
-		if (this.ready)
-		{
-			this.ready = false;
-			Console.WriteLine("Interstitial shown");
-		}
+		Console.WriteLine("Interstitial shown");
 	}
 }

@@ -20,7 +20,7 @@ public class Tests
 	public void InterstitialShowsOnceGameOverAppears()
 	{
 		Assert.DoesNotContain("Interstitial shown", Run("2", "LinuxPlayer", "\n\n"));
-		Assert.Contains("Interstitial shown", Run("2", "LinuxPlayer", "\nGameOverGO\n"));
+		Assert.Equal(2, Run("2", "LinuxPlayer", "\nGameOverGO\n\n").Split("Interstitial shown").Length);
 	}
 
 	[Fact]
