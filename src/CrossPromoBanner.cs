@@ -22,7 +22,7 @@ public partial class CrossPromoBanner : MonoBehaviour
 		// screen.
 		if (!GameObject.Find("GameOverGO"))
 		{
-			if (GUI.Button(new Rect(((float)Screen.width)*0.2f, 10f, 232f, 48f), "More Games"))
+			if (GUI.Button(new Rect(Screen.width*0.2f, 10f, 232f, 48f), "More Games"))
 			{
 				Application.OpenURL("http://examplestudio.example");
 			}
@@ -31,7 +31,7 @@ public partial class CrossPromoBanner : MonoBehaviour
 			// its backing.
 			GUI.backgroundColor = Color.clear;
 			// The store button is never drawn on Android.
-			if (Application.platform != RuntimePlatform.Android && GUI.Button(new Rect(((float)Screen.width)*0.55f, ((float)Screen.height) - 64f, 211.75f, 70.4f), this.GooglePlay))
+			if (Application.platform != RuntimePlatform.Android && GUI.Button(new Rect(Screen.width*0.55f, Screen.height - 64f, 211.75f, 70.4f), this.GooglePlay))
 			{
 				Application.OpenURL("http://play.google.com/store/apps/details?id=com.ExampleStudio.SpaceRacer3D");
 			}

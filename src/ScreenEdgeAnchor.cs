@@ -25,7 +25,7 @@ public partial class ScreenEdgeAnchor : MonoBehaviour
 		{
 			if (this.type == 2)
 			{
-				this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(((float)Screen.width), 0f, 8f));
+				this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(Screen.width, 0f, 8f));
 			}
 		}
 	}

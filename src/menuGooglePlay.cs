@@ -22,7 +22,7 @@ public partial class menuGooglePlay : MonoBehaviour
 		{
 			GUI.backgroundColor = Color.clear;
 			// x scales with width. On a 1280-pixel screen, 0.3 puts the button at 384.
-			if (GUI.Button(new Rect(((float)Screen.width)*0.3f, ((float)Screen.height) - 96f, 385f, 80f), this.GooglePlay))
+			if (GUI.Button(new Rect(Screen.width*0.3f, Screen.height - 96f, 385f, 80f), this.GooglePlay))
 			{
 				Application.OpenURL("http://play.google.com/store/apps/details?id=com.ExampleStudio.SpaceRacer3D");
 			}
@@ -30,7 +30,7 @@ public partial class menuGooglePlay : MonoBehaviour
 
 		if (Application.loadedLevel == 1)
 		{
-			if (GUI.Button(new Rect(((float)Screen.width)*0.72f, ((float)Screen.height) - 96f, 228f, 80f), "More Games"))
+			if (GUI.Button(new Rect(Screen.width*0.72f, Screen.height - 96f, 228f, 80f), "More Games"))
 			{
 				Application.OpenURL("market://search?q=pub:Example+Studio");
 			}
@@ -39,7 +39,7 @@ public partial class menuGooglePlay : MonoBehaviour
 			{
 				GUI.backgroundColor = Color.clear;
 				// A negative x starts the button 30 pixels past the left edge.
-				if (GUI.Button(new Rect(-30f, ((float)Screen.height) - 96f, 385f, 80f), this.GooglePlay))
+				if (GUI.Button(new Rect(-30f, Screen.height - 96f, 385f, 80f), this.GooglePlay))
 				{
 					Application.OpenURL("http://play.google.com/store/apps/details?id=com.ExampleStudio.SpaceRacer3D");
 				}
@@ -48,7 +48,7 @@ public partial class menuGooglePlay : MonoBehaviour
 
 		if (Application.loadedLevel == 3)
 		{
-			if (GUI.Button(new Rect(((float)Screen.width)*0.75f, 10f, 210f, 80f), "More Games"))
+			if (GUI.Button(new Rect(Screen.width*0.75f, 10f, 210f, 80f), "More Games"))
 			{
 				Application.OpenURL("market://search?q=pub:Example+Studio");
 			}
@@ -56,7 +56,7 @@ public partial class menuGooglePlay : MonoBehaviour
 			if (Application.platform != RuntimePlatform.Android)
 			{
 				GUI.backgroundColor = Color.clear;
-				if (GUI.Button(new Rect(((float)Screen.width)*0.32f, ((float)Screen.height) - 96f, 385f, 80f), this.GooglePlay))
+				if (GUI.Button(new Rect(Screen.width*0.32f, Screen.height - 96f, 385f, 80f), this.GooglePlay))
 				{
 					Application.OpenURL("http://play.google.com/store/apps/details?id=com.ExampleStudio.SpaceRacer3D");
 				}
